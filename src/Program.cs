@@ -2,8 +2,8 @@ public class Program
 {
     public static void Main(string[] args)
     {
-        Karakterek.ReadDataFromFile("..\\karsor.txt");
-        Szoveg.ReadDataFromFile("..\\szoveg.txt");
+        Karakterek.ReadDataFromFile("../karsor.txt");
+        Szoveg.ReadDataFromFile("../szoveg.txt");
         Szoveg.wordsWithUniqeCharactersOnly = Szoveg.WordsWithUniqeCharactersOnly();
         Console.WriteLine(Szoveg.LongestStringWithUniqueCharacters());
     }
