@@ -3,7 +3,7 @@ using Xunit;
 public class ProgramTests
 {
     [Fact]
-    public void MainPrintsLongestWordWithUniqueCharacters()
+    public void MainPrintsTheFourResults()
     {
         var root = Directory.CreateTempSubdirectory().FullName;
         var run = Directory.CreateDirectory(Path.Combine(root, "src")).FullName;
@@ -25,6 +25,25 @@ public class ProgramTests
             Directory.Delete(root, true);
         }
         var lines = output.ToString().Split(Environment.NewLine);
-        Assert.Equal("garden", lines[0]);
+        Assert.Equal(new[] { "garden", "ababab", "12", "3" }, lines.Take(4));
+    }
+
+    [Fact]
+    public void CountABCSequencesCountsEachOrderedTriple()
+    {
+        Assert.Equal(9, Karakterek.CountABCSequences("abbbcccb"));
+    }
+
+    [Fact]
+    public void TotalDistanceTraveledTruncatesTheDistance()
+    {
+        Assert.Equal(4, Karakterek.TotalDistanceTraveled("abbbcccb"));
+    }
+
+    [Fact]
+    public void LongestStringWithTwoCharactersOnlyIsEmptyForFewerThanTwo()
+    {
+        Karakterek.KarakterekList = "a".ToList();
+        Assert.Empty(Karakterek.LongestStringWithTwoCharactersOnly());
     }
 }
