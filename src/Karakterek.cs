@@ -39,8 +39,7 @@ public static class Karakterek
                 firstChar = tempSequence[tempSequence.Count - 1];
                 secondChar = current;
 
-                tempSequence.Clear();
-                tempSequence.Add(firstChar);
+                tempSequence.RemoveRange(0, tempSequence.FindLastIndex(c => c != firstChar) + 1);
                 tempSequence.Add(secondChar);
             }
         }

@@ -46,4 +46,14 @@ public class ProgramTests
         Karakterek.KarakterekList = "a".ToList();
         Assert.Empty(Karakterek.LongestStringWithTwoCharactersOnly());
     }
+
+    [Theory]
+    [InlineData("abbbcccb", "bbbcccb")]
+    [InlineData("aabdccbcccdaabdadbd", "ccbccc")]
+    [InlineData("aab", "aab")]
+    public void LongestStringWithTwoCharactersOnlyKeepsTheRunBeforeANewCharacter(string text, string longest)
+    {
+        Karakterek.KarakterekList = text.ToList();
+        Assert.Equal(longest, new string(Karakterek.LongestStringWithTwoCharactersOnly().ToArray()));
+    }
 }
