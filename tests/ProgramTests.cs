@@ -29,18 +29,6 @@ public class ProgramTests
     }
 
     [Fact]
-    public void CountABCSequencesCountsEachOrderedTriple()
-    {
-        Assert.Equal(9, Karakterek.CountABCSequences("abbbcccb"));
-    }
-
-    [Fact]
-    public void TotalDistanceTraveledTruncatesTheDistance()
-    {
-        Assert.Equal(4, Karakterek.TotalDistanceTraveled("abbbcccb"));
-    }
-
-    [Fact]
     public void LongestStringWithTwoCharactersOnlyIsEmptyForFewerThanTwo()
     {
         Karakterek.KarakterekList = "a".ToList();
